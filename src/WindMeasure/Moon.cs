@@ -43,7 +43,7 @@ namespace VallaRix.FU.MetarReader
             int Ora = DataLuna.Hour;
             int Minuti = DataLuna.Minute;
             int GiorniGregoriani = 0;
-            Image myImage = new Bitmap(MoonWidth, MoonHeight, System.Drawing.Imaging.PixelFormat.Format16bppRgb565);
+            Image myImage = new Bitmap(MoonWidth, MoonHeight, System.Drawing.Imaging.PixelFormat.Format24bppRgb);
             Graphics MyPic = Graphics.FromImage(myImage);
 
             Color FColor = Color.White;
