@@ -12,7 +12,7 @@ namespace VallaRix.FU.MetarReader
 		[StructLayout(LayoutKind.Sequential)]
 			private class COPYDATASTRUCT
 		{
-			public int		dwData;
+			public IntPtr	dwData;
 			public int		cbData;
 			public string	lpData;
 
@@ -28,7 +28,7 @@ namespace VallaRix.FU.MetarReader
 		}
 
 		[DllImport("user32",EntryPoint="SendMessageA",CharSet=CharSet.Ansi)]
-			private static extern int SendMessage(IntPtr hWnd,int wMsg,int wParam,COPYDATASTRUCT lParam);
+			private static extern int SendMessage(IntPtr hWnd,int wMsg,IntPtr wParam,COPYDATASTRUCT lParam);
 
 	
 
@@ -106,7 +106,7 @@ namespace VallaRix.FU.MetarReader
 
 		private static void SendCommandLine(IntPtr hWnd, string CommandLine)
 		{
-			SendMessage(hWnd,WM_COPYDATA,_messageID,new COPYDATASTRUCT(CommandLine));
+			SendMessage(hWnd,WM_COPYDATA,new IntPtr(_messageID),new COPYDATASTRUCT(CommandLine));
 		}
 
 

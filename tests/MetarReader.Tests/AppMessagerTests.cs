@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
 using VallaRix.FU.MetarReader;
@@ -12,12 +11,14 @@ namespace MetarReader.Tests
         [Fact]
         public void ProcessWM_COPYDATAReturnsTheCommandLineSentUnderTheAppsIdOnly()
         {
-            // the structure that a second instance's SendCommandLine hands over with WM_COPYDATA
-            Type dataType = typeof(AppMessager).GetNestedType("COPYDATASTRUCT", BindingFlags.NonPublic);
-            IntPtr lParam = Marshal.AllocHGlobal(Marshal.SizeOf(dataType));
+            // the native COPYDATASTRUCT that WM_COPYDATA hands over: ULONG_PTR dwData, DWORD cbData, PVOID lpData
+            IntPtr text = Marshal.StringToHGlobalAnsi("LIRF -auto\0");
+            IntPtr lParam = Marshal.AllocHGlobal(3 * IntPtr.Size);
             try
             {
-                Marshal.StructureToPtr(Activator.CreateInstance(dataType, "LIRF -auto"), lParam, false);
+                Marshal.WriteIntPtr(lParam, 0, IntPtr.Zero);
+                Marshal.WriteInt32(lParam, IntPtr.Size, 11);
+                Marshal.WriteIntPtr(lParam, 2 * IntPtr.Size, text);
 
                 Message sent = Message.Create(IntPtr.Zero, AppMessager.WM_COPYDATA, new IntPtr(unchecked((int)0xBAADF00D)), lParam);
                 Message other = Message.Create(IntPtr.Zero, AppMessager.WM_COPYDATA, new IntPtr(1), lParam);
@@ -28,6 +29,7 @@ namespace MetarReader.Tests
             finally
             {
                 Marshal.FreeHGlobal(lParam);
+                Marshal.FreeHGlobal(text);
             }
         }
     }
