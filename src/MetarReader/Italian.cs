@@ -797,7 +797,7 @@ namespace VallaRix.FU.MetarReader
         }
         public string TCU
         {
-            get { return "cumulonembi torreggianti"; }
+            get { return "cumuli torreggianti"; }
         }
         public string WS
         {

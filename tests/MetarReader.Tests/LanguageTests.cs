@@ -23,6 +23,7 @@ namespace MetarReader.Tests
                     Assert.IsType<string>(text.GetValue(language.Value));
                 }
             }
+            Assert.DoesNotContain(languages["it-IT"].CB, languages["it-IT"].TCU); // towering cumulus is no cumulonimbus
         }
     }
 }
