@@ -87,8 +87,8 @@ namespace VallaRix.FU.MetarReader
             GiorniTrascorsi = GiorniTrascorsi + (long)Math.Floor(Anno / 4.0) - 395;
             GiorniTrascorsi = GiorniTrascorsi - (long)(Math.Floor(Anno / 100.0)) + 15;
             GiorniTrascorsi = GiorniTrascorsi + (long)(Math.Floor(Anno / 400.0)) - 3;
-            if (Mese <= 2 & (Anno / 4 == Math.Floor(Anno / 4.0))) GiorniTrascorsi--;
-            if (Mese <= 2 & (Anno / 100 == Math.Floor(Anno / 100.0)) & (Anno / 400 != Math.Floor(Anno / 400.0))) GiorniTrascorsi++;
+            if (Mese <= 2 & (Anno / 4.0 == Math.Floor(Anno / 4.0))) GiorniTrascorsi--;
+            if (Mese <= 2 & (Anno / 100.0 == Math.Floor(Anno / 100.0)) & (Anno / 400.0 != Math.Floor(Anno / 400.0))) GiorniTrascorsi++;
 
             double OreTrascorse;
             double TempoFluito;
@@ -126,8 +126,8 @@ namespace VallaRix.FU.MetarReader
             int i;
             for (i = 1; i <= (MyPic.DpiX) / 2; i++)
             {
-                PX = (long)Math.Floor((double)myrnd.Next(1, (int)(MyPic.DpiX)));
-                PY = (long)Math.Floor((double)myrnd.Next(1, (int)(MyPic.DpiY)));
+                PX = (long)Math.Floor((double)myrnd.Next(1, (int)(MyPic.VisibleClipBounds.Width)));
+                PY = (long)Math.Floor((double)myrnd.Next(1, (int)(MyPic.VisibleClipBounds.Height)));
                 MyPic.FillRectangle(ForeBrush, PX, PY, 1, 1);
             }
         }

@@ -36,5 +36,37 @@ namespace MetarReader.Tests
             Assert.Equal(Color.Blue.ToArgb(), newMoon.GetPixel(50, 50).ToArgb());
             Assert.Equal(255, fullMoon.GetPixel(50, 50).G); // white to aquamarine
         }
+
+        [Theory]
+        [InlineData(2025)] // not a leap year
+        [InlineData(2100)] // a century, not a leap year
+        public void DrawMoonMovesOnADayAcrossNewYear(int year)
+        {
+            Bitmap before = (Bitmap)Moon.DrawMoon(200, 200, new DateTime(year - 1, 12, 31, 12, 0, 0));
+            Bitmap after = (Bitmap)Moon.DrawMoon(200, 200, new DateTime(year, 1, 1, 12, 0, 0));
+
+            Assert.NotEqual(Pixels(before), Pixels(after));
+        }
+
+        [Fact]
+        public void DrawMoonSpreadsTheStarsOverThePicture()
+        {
+            // the moon fills the middle third, from x = 200 to 400
+            Bitmap moon = (Bitmap)Moon.DrawMoon(600, 200, new DateTime(2026, 12, 24, 1, 0, 0), true);
+            bool starOnTheRight = false;
+            for (int x = 410; x < 600; x++)
+                for (int y = 0; y < 200; y++)
+                    starOnTheRight |= moon.GetPixel(x, y).ToArgb() == Color.White.ToArgb();
+
+            Assert.True(starOnTheRight);
+        }
+
+        private static int[] Pixels(Bitmap picture)
+        {
+            int[] pixels = new int[picture.Width * picture.Height];
+            for (int i = 0; i < pixels.Length; i++)
+                pixels[i] = picture.GetPixel(i % picture.Width, i / picture.Width).ToArgb();
+            return pixels;
+        }
     }
 }
