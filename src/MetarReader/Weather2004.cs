@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using FsuipcSdk;
 
 namespace VallaRix.FU.MetarReader
@@ -67,7 +66,7 @@ namespace VallaRix.FU.MetarReader
             double dIntFraction = 0;	// 32-bit dLatitude int portion
             double dFraction = 0;		// 32-bit dLatitude fraction portion
             double dInt = 0;				// 32-bit dLatitude combined value
-            dFraction = (double)CreateUint(FSUIPCWeather[16], FSUIPCWeather[17], FSUIPCWeather[18], FSUIPCWeather[19]);
+            dFraction = CreateUint(FSUIPCWeather[16], FSUIPCWeather[17], FSUIPCWeather[18], FSUIPCWeather[19]);
             dIntFraction = CreateInt(FSUIPCWeather[20], FSUIPCWeather[21], FSUIPCWeather[22], FSUIPCWeather[23]);
             if (dFraction != 0)
             {
@@ -87,7 +86,7 @@ namespace VallaRix.FU.MetarReader
             double dIntFraction2 = 0;	// 32-bit dLongitude int portion
             double dFraction2 = 0;		// 32-bit dLongitude fraction portion
             double dInt2 = 0;				// 32-bit dLongitude combined value
-            dFraction2 = (double)CreateUint(FSUIPCWeather[24], FSUIPCWeather[25], FSUIPCWeather[26], FSUIPCWeather[27]);
+            dFraction2 = CreateUint(FSUIPCWeather[24], FSUIPCWeather[25], FSUIPCWeather[26], FSUIPCWeather[27]);
             dIntFraction2 = CreateInt(FSUIPCWeather[28], FSUIPCWeather[29], FSUIPCWeather[30], FSUIPCWeather[31]);
             if (dFraction2 != 0)
             {
@@ -158,30 +157,28 @@ namespace VallaRix.FU.MetarReader
         // Procedures to combine two 8-bit byte value into one 16-bit value.
         private short CreateShort(byte b1, byte b2)
         {
-            short sValue = (short)(((int)b2 << 8) + b1);
-            return sValue;
+            return (short)((b2 << 8) + b1);
         }
 
         private ushort CreateUshort(byte b1, byte b2)
         {
-            ushort usValue = (ushort)(((int)b2 << 8) + b1);
-            return usValue;
+            return (ushort)((b2 << 8) + b1);
         }
 
         private int CreateInt(byte b1, byte b2, byte b3, byte b4)
         {
-            int nValue = (int)(((int)b4 << 8) + b3);
-            nValue = (int)((int)(nValue << 8) + b2);
-            nValue = (int)((int)(nValue << 8) + b1);
+            int nValue = (b4 << 8) + b3;
+            nValue = (nValue << 8) + b2;
+            nValue = (nValue << 8) + b1;
 
             return nValue;
         }
 
         private uint CreateUint(byte b1, byte b2, byte b3, byte b4)
         {
-            uint ulValue = (uint)(((uint)b4 << 8) + b3);
-            ulValue = (uint)((uint)(ulValue << 8) + b2);
-            ulValue = (uint)((uint)(ulValue << 8) + b1);
+            uint ulValue = ((uint)b4 << 8) + b3;
+            ulValue = (ulValue << 8) + b2;
+            ulValue = (ulValue << 8) + b1;
             return ulValue;
         }
 
@@ -310,25 +307,22 @@ namespace VallaRix.FU.MetarReader
 
         private void ReadUint(uint el, out byte b1, out byte b2, out byte b3, out byte b4)
         {
-            uint temp;
-            temp = el;
-            b1 = (byte)(temp & 0xFF);
-            temp = temp >> 8;
-            b2 = (byte)(temp & 0xFF);
-            temp = temp >> 8;
-            b3 = (byte)(temp & 0xFF);
-            b4 = (byte)(temp >> 8);
+            b1 = (byte)(el & 0xFF);
+            el = el >> 8;
+            b2 = (byte)(el & 0xFF);
+            el = el >> 8;
+            b3 = (byte)(el & 0xFF);
+            b4 = (byte)(el >> 8);
         }
 
         private void ReadInt(int el, out byte b1, out byte b2, out byte b3, out byte b4)
         {
-            var temp = el;
-            b1 = (byte)(temp & 0xFF);
-            temp = temp >> 8;
-            b2 = (byte)(temp & 0xFF);
-            temp = temp >> 8;
-            b3 = (byte)(temp & 0xFF);
-            b4 = (byte)(temp >> 8);
+            b1 = (byte)(el & 0xFF);
+            el = el >> 8;
+            b2 = (byte)(el & 0xFF);
+            el = el >> 8;
+            b3 = (byte)(el & 0xFF);
+            b4 = (byte)(el >> 8);
         }
 
         public string GetDescriptionData()
@@ -487,7 +481,7 @@ namespace VallaRix.FU.MetarReader
 
             myFSUIPC.FSUIPC_Initialization();
 
-            ok = myFSUIPC.FSUIPC_Open(Convert.ToInt32(dwFSReqParam), ref dwResult);
+            ok = myFSUIPC.FSUIPC_Open(dwFSReqParam, ref dwResult);
             if (!ok) { return dwResult; }
 
             // if supplied, write ICAO code
@@ -502,7 +496,7 @@ namespace VallaRix.FU.MetarReader
                 RandomAndICAO[5] = (byte)temp[1];
                 RandomAndICAO[6] = (byte)temp[2];
                 RandomAndICAO[7] = (byte)temp[3];
-                ok = myFSUIPC.FSUIPC_Write(Convert.ToInt32(dwOffset + 4), 8, ref RandomAndICAO, ref dwSent, ref dwResult);
+                ok = myFSUIPC.FSUIPC_Write(dwOffset + 4, 8, ref RandomAndICAO, ref dwSent, ref dwResult);
                 if (!ok) { return dwResult; }
                 for (int k = 0; k <= 7; k++)
                 {
@@ -515,7 +509,7 @@ namespace VallaRix.FU.MetarReader
 
             }
 
-            ok = myFSUIPC.FSUIPC_Read(Convert.ToInt32(dwOffset), Convert.ToInt32(dwStart), ref dwSent, ref dwResult);
+            ok = myFSUIPC.FSUIPC_Read(dwOffset, dwStart, ref dwSent, ref dwResult);
             if (!ok) { return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
@@ -543,7 +537,7 @@ namespace VallaRix.FU.MetarReader
 
             myFSUIPC.FSUIPC_Initialization();
 
-            ok = myFSUIPC.FSUIPC_Open(Convert.ToInt32(dwFSReqParam), ref dwResult);
+            ok = myFSUIPC.FSUIPC_Open(dwFSReqParam, ref dwResult);
             if (!ok) { return dwResult; }
 
             if (Pending)
@@ -555,7 +549,7 @@ namespace VallaRix.FU.MetarReader
                 this.uCommand = 1;
             }
             FSUIPCWeather = Struct2Array();
-            ok = myFSUIPC.FSUIPC_Write(Convert.ToInt32(dwWeather), Convert.ToInt32(dwStart), ref FSUIPCWeather, ref dwSent, ref dwResult);
+            ok = myFSUIPC.FSUIPC_Write(dwWeather, dwStart, ref FSUIPCWeather, ref dwSent, ref dwResult);
             if (!ok) { return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
@@ -579,13 +573,13 @@ namespace VallaRix.FU.MetarReader
 
             myFSUIPC.FSUIPC_Initialization();
 
-            ok = myFSUIPC.FSUIPC_Open(Convert.ToInt32(dwFSReqParam), ref dwResult);
+            ok = myFSUIPC.FSUIPC_Open(dwFSReqParam, ref dwResult);
             if (!ok) { return dwResult; }
 
             Weather2004 oWeather2004 = new Weather2004();
             oWeather2004.uCommand = 256;
             FSUIPCWeather = oWeather2004.Struct2Array();
-            ok = myFSUIPC.FSUIPC_Write(Convert.ToInt32(dwWeather), Convert.ToInt32(dwStart), ref FSUIPCWeather, ref dwSent, ref dwResult);
+            ok = myFSUIPC.FSUIPC_Write(dwWeather, dwStart, ref FSUIPCWeather, ref dwSent, ref dwResult);
             if (!ok) { return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
