@@ -185,15 +185,15 @@ namespace VallaRix.FU.MetarReader
         public byte[]  Struct2Array()
         {
             byte[] FSUIPCWeather = new byte[1024];
-            ReadUshort(uCommand, out FSUIPCWeather[0], out FSUIPCWeather[1]);
-            ReadUshort(uFlags, out FSUIPCWeather[2], out FSUIPCWeather[3]);
-            ReadUint(ulSignature, out FSUIPCWeather[4], out FSUIPCWeather[5], out FSUIPCWeather[6], out FSUIPCWeather[7]);
+            SplitUshort(uCommand, out FSUIPCWeather[0], out FSUIPCWeather[1]);
+            SplitUshort(uFlags, out FSUIPCWeather[2], out FSUIPCWeather[3]);
+            SplitUint(ulSignature, out FSUIPCWeather[4], out FSUIPCWeather[5], out FSUIPCWeather[6], out FSUIPCWeather[7]);
             FSUIPCWeather[8] = (byte)chICAO[0];
             FSUIPCWeather[9] = (byte)chICAO[1];
             FSUIPCWeather[10] = (byte)chICAO[2];
             FSUIPCWeather[11] = (byte)chICAO[3];
-            ReadUshort(uDynamics, out FSUIPCWeather[12], out FSUIPCWeather[13]);
-            ReadUshort(uSpare, out FSUIPCWeather[14], out FSUIPCWeather[15]);
+            SplitUshort(uDynamics, out FSUIPCWeather[12], out FSUIPCWeather[13]);
+            SplitUshort(uSpare, out FSUIPCWeather[14], out FSUIPCWeather[15]);
             double dInt = 0;
             double dFraction = 0;
             if (dLatitude != 0)
@@ -218,8 +218,8 @@ namespace VallaRix.FU.MetarReader
             // b = a / (1 / 2^32)    // (1 / 2^32) = 1/(number of possible fractions)
             //	   = a * 2^32
             // where 2^32 = 4294967296
-            ReadUint((uint)dFraction, out FSUIPCWeather[16], out FSUIPCWeather[17], out FSUIPCWeather[18], out FSUIPCWeather[19]);
-            ReadInt((int)dInt, out FSUIPCWeather[20], out FSUIPCWeather[21], out FSUIPCWeather[22], out FSUIPCWeather[23]);
+            SplitUint((uint)dFraction, out FSUIPCWeather[16], out FSUIPCWeather[17], out FSUIPCWeather[18], out FSUIPCWeather[19]);
+            SplitInt((int)dInt, out FSUIPCWeather[20], out FSUIPCWeather[21], out FSUIPCWeather[22], out FSUIPCWeather[23]);
             double dInt2 = 0;
             double dFraction2 = 0;
             if (dLongitude != 0)
@@ -238,53 +238,53 @@ namespace VallaRix.FU.MetarReader
                     dFraction2 = System.Math.Abs(dFraction2 * 4294967296);
                 }
             }
-            ReadUint((uint)dFraction2, out FSUIPCWeather[24], out FSUIPCWeather[25], out FSUIPCWeather[26], out FSUIPCWeather[27]);
-            ReadInt((int)dInt2, out FSUIPCWeather[28], out FSUIPCWeather[29], out FSUIPCWeather[30], out FSUIPCWeather[31]);
-            ReadInt(nElevation, out FSUIPCWeather[32], out FSUIPCWeather[33], out FSUIPCWeather[34], out FSUIPCWeather[35]);
-            ReadUint(ulTimeStamp, out FSUIPCWeather[36], out FSUIPCWeather[37], out FSUIPCWeather[38], out FSUIPCWeather[39]);
+            SplitUint((uint)dFraction2, out FSUIPCWeather[24], out FSUIPCWeather[25], out FSUIPCWeather[26], out FSUIPCWeather[27]);
+            SplitInt((int)dInt2, out FSUIPCWeather[28], out FSUIPCWeather[29], out FSUIPCWeather[30], out FSUIPCWeather[31]);
+            SplitInt(nElevation, out FSUIPCWeather[32], out FSUIPCWeather[33], out FSUIPCWeather[34], out FSUIPCWeather[35]);
+            SplitUint(ulTimeStamp, out FSUIPCWeather[36], out FSUIPCWeather[37], out FSUIPCWeather[38], out FSUIPCWeather[39]);
             // Pressure.
-            ReadUshort(Press.Pressure, out FSUIPCWeather[40], out FSUIPCWeather[41]);
-            ReadShort(Press.Drift, out FSUIPCWeather[42], out FSUIPCWeather[43]);
+            SplitUshort(Press.Pressure, out FSUIPCWeather[40], out FSUIPCWeather[41]);
+            SplitShort(Press.Drift, out FSUIPCWeather[42], out FSUIPCWeather[43]);
             // Visibility.
-            ReadUshort(Vis.UpperAlt, out FSUIPCWeather[44], out FSUIPCWeather[45]);
-            ReadShort(Vis.LowerAlt, out FSUIPCWeather[46], out FSUIPCWeather[47]);
-            ReadUshort(Vis.Range, out FSUIPCWeather[48], out FSUIPCWeather[49]);
-            ReadUshort(Vis.Spare, out FSUIPCWeather[50], out FSUIPCWeather[51]);
+            SplitUshort(Vis.UpperAlt, out FSUIPCWeather[44], out FSUIPCWeather[45]);
+            SplitShort(Vis.LowerAlt, out FSUIPCWeather[46], out FSUIPCWeather[47]);
+            SplitUshort(Vis.Range, out FSUIPCWeather[48], out FSUIPCWeather[49]);
+            SplitUshort(Vis.Spare, out FSUIPCWeather[50], out FSUIPCWeather[51]);
             // Temperature.
-            ReadInt(nTempCtr, out FSUIPCWeather[52], out FSUIPCWeather[53], out FSUIPCWeather[54], out FSUIPCWeather[55]);	// 4 byte
+            SplitInt(nTempCtr, out FSUIPCWeather[52], out FSUIPCWeather[53], out FSUIPCWeather[54], out FSUIPCWeather[55]);	// 4 byte
             for (int j = 0; j <= 23; j++)
             {
-                ReadUshort(Temp[j].Alt, out FSUIPCWeather[(j * 8) + 56], out FSUIPCWeather[(j * 8) + 57]);
-                ReadShort(Temp[j].Day, out FSUIPCWeather[(j * 8) + 58], out FSUIPCWeather[(j * 8) + 59]);
-                ReadShort(Temp[j].DayNightVar, out FSUIPCWeather[(j * 8) + 60], out FSUIPCWeather[(j * 8) + 61]);
-                ReadShort(Temp[j].DewPoint, out FSUIPCWeather[(j * 8) + 62], out FSUIPCWeather[(j * 8) + 63]);
+                SplitUshort(Temp[j].Alt, out FSUIPCWeather[(j * 8) + 56], out FSUIPCWeather[(j * 8) + 57]);
+                SplitShort(Temp[j].Day, out FSUIPCWeather[(j * 8) + 58], out FSUIPCWeather[(j * 8) + 59]);
+                SplitShort(Temp[j].DayNightVar, out FSUIPCWeather[(j * 8) + 60], out FSUIPCWeather[(j * 8) + 61]);
+                SplitShort(Temp[j].DewPoint, out FSUIPCWeather[(j * 8) + 62], out FSUIPCWeather[(j * 8) + 63]);
             }
             // Winds.
-            ReadInt(nWindsCtr, out FSUIPCWeather[248], out FSUIPCWeather[249], out FSUIPCWeather[250], out FSUIPCWeather[251]);	// 4 byte
+            SplitInt(nWindsCtr, out FSUIPCWeather[248], out FSUIPCWeather[249], out FSUIPCWeather[250], out FSUIPCWeather[251]);	// 4 byte
             for (int k = 0; k <= 23; k++)
             {
-                ReadUshort(Wind[k].UpperAlt, out FSUIPCWeather[(k * 16) + 252], out FSUIPCWeather[(k * 16) + 253]);
-                ReadUshort(Wind[k].Speed, out FSUIPCWeather[(k * 16) + 254], out FSUIPCWeather[(k * 16) + 255]);
-                ReadUshort(Wind[k].Gust, out FSUIPCWeather[(k * 16) + 256], out FSUIPCWeather[(k * 16) + 257]);
-                ReadUshort(Wind[k].Direction, out FSUIPCWeather[(k * 16) + 258], out FSUIPCWeather[(k * 16) + 259]);
+                SplitUshort(Wind[k].UpperAlt, out FSUIPCWeather[(k * 16) + 252], out FSUIPCWeather[(k * 16) + 253]);
+                SplitUshort(Wind[k].Speed, out FSUIPCWeather[(k * 16) + 254], out FSUIPCWeather[(k * 16) + 255]);
+                SplitUshort(Wind[k].Gust, out FSUIPCWeather[(k * 16) + 256], out FSUIPCWeather[(k * 16) + 257]);
+                SplitUshort(Wind[k].Direction, out FSUIPCWeather[(k * 16) + 258], out FSUIPCWeather[(k * 16) + 259]);
                 FSUIPCWeather[(k * 16) + 260] = (byte)(Wind[k].Turbolence - 48);
                 FSUIPCWeather[(k * 16) + 261] = (byte)(Wind[k].Shear - 48);
-                ReadUshort(Wind[k].Variance, out FSUIPCWeather[(k * 16) + 262], out FSUIPCWeather[(k * 16) + 263]);
-                ReadUshort(Wind[k].SpeedFract, out FSUIPCWeather[(k * 16) + 264], out FSUIPCWeather[(k * 16) + 265]);
-                ReadUshort(Wind[k].Spare, out FSUIPCWeather[(k * 16) + 266], out FSUIPCWeather[(k * 16) + 267]);
+                SplitUshort(Wind[k].Variance, out FSUIPCWeather[(k * 16) + 262], out FSUIPCWeather[(k * 16) + 263]);
+                SplitUshort(Wind[k].SpeedFract, out FSUIPCWeather[(k * 16) + 264], out FSUIPCWeather[(k * 16) + 265]);
+                SplitUshort(Wind[k].Spare, out FSUIPCWeather[(k * 16) + 266], out FSUIPCWeather[(k * 16) + 267]);
             }
             // Clouds.
-            ReadInt(nCloudsCtr, out FSUIPCWeather[636], out FSUIPCWeather[637], out FSUIPCWeather[638], out FSUIPCWeather[639]);	// 4 byte
+            SplitInt(nCloudsCtr, out FSUIPCWeather[636], out FSUIPCWeather[637], out FSUIPCWeather[638], out FSUIPCWeather[639]);	// 4 byte
             for (int m = 0; m <= 23; m++)
             {
-                ReadUshort(Cloud[m].UpperAlt, out FSUIPCWeather[(m * 16) + 640], out FSUIPCWeather[(m * 16) + 641]);
-                ReadUshort(Cloud[m].LowerAlt, out FSUIPCWeather[(m * 16) + 642], out FSUIPCWeather[(m * 16) + 643]);
-                ReadUshort(Cloud[m].Deviation, out FSUIPCWeather[(m * 16) + 644], out FSUIPCWeather[(m * 16) + 645]);
+                SplitUshort(Cloud[m].UpperAlt, out FSUIPCWeather[(m * 16) + 640], out FSUIPCWeather[(m * 16) + 641]);
+                SplitUshort(Cloud[m].LowerAlt, out FSUIPCWeather[(m * 16) + 642], out FSUIPCWeather[(m * 16) + 643]);
+                SplitUshort(Cloud[m].Deviation, out FSUIPCWeather[(m * 16) + 644], out FSUIPCWeather[(m * 16) + 645]);
                 FSUIPCWeather[(m * 16) + 646] = (byte)(Cloud[m].Coverage - 48);
                 FSUIPCWeather[(m * 16) + 647] = (byte)(Cloud[m].Type - 48);
                 FSUIPCWeather[(m * 16) + 648] = (byte)(Cloud[m].Turbulence - 48);
                 FSUIPCWeather[(m * 16) + 649] = (byte)(Cloud[m].Icing - 48);
-                ReadShort(Cloud[m].PrecipBase, out FSUIPCWeather[(m * 16) + 650], out FSUIPCWeather[(m * 16) + 651]);
+                SplitShort(Cloud[m].PrecipBase, out FSUIPCWeather[(m * 16) + 650], out FSUIPCWeather[(m * 16) + 651]);
                 FSUIPCWeather[(m * 16) + 652] = (byte)(Cloud[m].PrecipType - 48);
                 FSUIPCWeather[(m * 16) + 653] = (byte)(Cloud[m].PrecipRate - 48);
                 FSUIPCWeather[(m * 16) + 654] = (byte)(Cloud[m].TopShape - 48);
@@ -293,19 +293,19 @@ namespace VallaRix.FU.MetarReader
             return FSUIPCWeather;
         }
 
-        private void ReadUshort(ushort el, out byte b1, out byte b2)
+        private void SplitUshort(ushort el, out byte b1, out byte b2)
         {
             b1 = (byte)(el & 0xFF);
             b2 = (byte)(el >> 8);
         }
 
-        private void ReadShort(short el, out byte b1, out byte b2)
+        private void SplitShort(short el, out byte b1, out byte b2)
         {
             b1 = (byte)(el & 0xFF);
             b2 = (byte)(el >> 8);
         }
 
-        private void ReadUint(uint el, out byte b1, out byte b2, out byte b3, out byte b4)
+        private void SplitUint(uint el, out byte b1, out byte b2, out byte b3, out byte b4)
         {
             b1 = (byte)(el & 0xFF);
             el = el >> 8;
@@ -315,7 +315,7 @@ namespace VallaRix.FU.MetarReader
             b4 = (byte)(el >> 8);
         }
 
-        private void ReadInt(int el, out byte b1, out byte b2, out byte b3, out byte b4)
+        private void SplitInt(int el, out byte b1, out byte b2, out byte b3, out byte b4)
         {
             b1 = (byte)(el & 0xFF);
             el = el >> 8;
@@ -474,9 +474,9 @@ namespace VallaRix.FU.MetarReader
             bool ok = false;
             int dwFSReqParam = 0x07;
             int dwResult = -1;
-            int dwStart = 1024;
-            int dwSent = -1;
-            byte[] FSUIPCWeather = new byte[1024];
+            int dwSize = 1024;
+            int dwToken = -1;
+            byte[] FSUIPCWeather = new byte[dwSize];
             int nRequestID = 0;
 
             myFSUIPC.FSUIPC_Initialization();
@@ -490,13 +490,13 @@ namespace VallaRix.FU.MetarReader
                 Random rndGenerator = new Random();
                 nRequestID = rndGenerator.Next(99999);
                 byte[] RandomAndICAO = new byte[8];
-                ReadInt(nRequestID, out RandomAndICAO[0], out RandomAndICAO[1], out RandomAndICAO[2], out RandomAndICAO[3]);
+                SplitInt(nRequestID, out RandomAndICAO[0], out RandomAndICAO[1], out RandomAndICAO[2], out RandomAndICAO[3]);
                 char[] temp = ICAOCode.ToCharArray(0, 4);
                 RandomAndICAO[4] = (byte)temp[0];
                 RandomAndICAO[5] = (byte)temp[1];
                 RandomAndICAO[6] = (byte)temp[2];
                 RandomAndICAO[7] = (byte)temp[3];
-                ok = myFSUIPC.FSUIPC_Write(dwOffset + 4, 8, ref RandomAndICAO, ref dwSent, ref dwResult);
+                ok = myFSUIPC.FSUIPC_Write(dwOffset + 4, 8, ref RandomAndICAO, ref dwToken, ref dwResult);
                 if (!ok) { return dwResult; }
                 for (int k = 0; k <= 7; k++)
                 {
@@ -509,13 +509,13 @@ namespace VallaRix.FU.MetarReader
 
             }
 
-            ok = myFSUIPC.FSUIPC_Read(dwOffset, dwStart, ref dwSent, ref dwResult);
+            ok = myFSUIPC.FSUIPC_Read(dwOffset, dwSize, ref dwToken, ref dwResult);
             if (!ok) { return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
             if (!ok) { return dwResult; }
 
-            ok = myFSUIPC.FSUIPC_Get(ref dwSent, dwStart, ref FSUIPCWeather);
+            ok = myFSUIPC.FSUIPC_Get(ref dwToken, dwSize, ref FSUIPCWeather);
             if (!ok) { return dwResult; }
             Array2Struct(FSUIPCWeather);
 
@@ -530,10 +530,10 @@ namespace VallaRix.FU.MetarReader
             bool ok = false;
             int dwFSReqParam = 0x07;
             int dwResult = -1;
-            int dwStart = 1024;
-            int dwSent = -1;
+            int dwSize = 1024;
+            int dwToken = -1;
             int dwWeather = 0xC800;
-            byte[] FSUIPCWeather = new byte[1024];
+            byte[] FSUIPCWeather = new byte[dwSize];
 
             myFSUIPC.FSUIPC_Initialization();
 
@@ -549,7 +549,7 @@ namespace VallaRix.FU.MetarReader
                 this.uCommand = 1;
             }
             FSUIPCWeather = Struct2Array();
-            ok = myFSUIPC.FSUIPC_Write(dwWeather, dwStart, ref FSUIPCWeather, ref dwSent, ref dwResult);
+            ok = myFSUIPC.FSUIPC_Write(dwWeather, dwSize, ref FSUIPCWeather, ref dwToken, ref dwResult);
             if (!ok) { return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
@@ -566,10 +566,10 @@ namespace VallaRix.FU.MetarReader
             bool ok = false;
             int dwFSReqParam = 0x07;
             int dwResult = -1;
-            int dwStart = 1024;
-            int dwSent = -1;
+            int dwSize = 1024;
+            int dwToken = -1;
             int dwWeather = 0xC800;
-            byte[] FSUIPCWeather = new byte[1024];
+            byte[] FSUIPCWeather = new byte[dwSize];
 
             myFSUIPC.FSUIPC_Initialization();
 
@@ -579,7 +579,7 @@ namespace VallaRix.FU.MetarReader
             Weather2004 oWeather2004 = new Weather2004();
             oWeather2004.uCommand = 256;
             FSUIPCWeather = oWeather2004.Struct2Array();
-            ok = myFSUIPC.FSUIPC_Write(dwWeather, dwStart, ref FSUIPCWeather, ref dwSent, ref dwResult);
+            ok = myFSUIPC.FSUIPC_Write(dwWeather, dwSize, ref FSUIPCWeather, ref dwToken, ref dwResult);
             if (!ok) { return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
