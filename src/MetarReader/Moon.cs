@@ -17,8 +17,7 @@ namespace VallaRix.FU.MetarReader
         /// <param name="MoonDate">Data/Ora per cui disegnare la luna</param>
         public static Image DrawMoon(int MoonWidth, int MoonHeight, DateTime MoonDate)
         {
-            Image DrawMoon = DisegnaLuna(MoonWidth, MoonHeight, MoonDate, false);
-            return DrawMoon;
+            return DisegnaLuna(MoonWidth, MoonHeight, MoonDate, false);
         }
 
         /// <summary>
@@ -30,8 +29,7 @@ namespace VallaRix.FU.MetarReader
         /// <param name="Star">True/False per disign/non disegnare le stelle</param>
         public static Image DrawMoon(int MoonWidth, int MoonHeight, DateTime MoonDate, bool Star)
         {
-            Image DrawMoon = DisegnaLuna(MoonWidth, MoonHeight, MoonDate, Star);
-            return DrawMoon;
+            return DisegnaLuna(MoonWidth, MoonHeight, MoonDate, Star);
         }
 
         private static Image DisegnaLuna(int MoonWidth, int MoonHeight, DateTime DataLuna, bool Stelle)
@@ -49,18 +47,17 @@ namespace VallaRix.FU.MetarReader
             Color FColor = Color.White;
             Color BColor = Color.Blue;
 
-            System.Drawing.SolidBrush ForeBrush = new System.Drawing.SolidBrush(FColor);
             System.Drawing.Drawing2D.LinearGradientBrush MyBrush = new System.Drawing.Drawing2D.LinearGradientBrush(new Point(0, 10), new Point(MoonWidth, 10), Color.White, Color.Aquamarine);
             System.Drawing.SolidBrush BackBrush = new System.Drawing.SolidBrush(BColor);
 
             int x;
             int MaxR = Math.Min(MoonWidth, MoonHeight) / 2;
-            int y0 = MoonWidth / 2;
-            int y1 = MoonHeight / 2;
-            int PX = y0 - MaxR;
-            int PY = y1 - MaxR;
+            int CentroX = MoonWidth / 2;
+            int CentroY = MoonHeight / 2;
+            int PX = CentroX - MaxR;
+            int PY = CentroY - MaxR;
 
-            double FaseLunare = 708.734111111111;//Periodo Lunare
+            double PeriodoLunare = 708.734111111111; // ore
 
             if (Anno < 1583) return myImage;
 
@@ -93,24 +90,24 @@ namespace VallaRix.FU.MetarReader
             double OreTrascorse;
             double TempoFluito;
             OreTrascorse = GiorniTrascorsi * 24 + 509 + Ora + ((double)Minuti) / 60;
-            TempoFluito = OreTrascorse - (Math.Floor(OreTrascorse / FaseLunare)) * FaseLunare;
+            TempoFluito = OreTrascorse - (Math.Floor(OreTrascorse / PeriodoLunare)) * PeriodoLunare;
 
-            x = (int)(y0 + MaxR * 2 - (TempoFluito * MaxR * 4 / FaseLunare));
+            x = (int)(CentroX + MaxR * 2 - (TempoFluito * MaxR * 4 / PeriodoLunare));
 
             MyPic.Clear(Color.Blue);
-            if ((x > y0 - MaxR / 9) & (x < y0 + MaxR / 9))
+            if ((x > CentroX - MaxR / 9) & (x < CentroX + MaxR / 9))
             {
                 if (Stelle)
                 {
                     DisegnaStelle(MyPic);
-                    MyPic.FillEllipse(BackBrush, PX + x - y0 - 1, PY, MaxR * 2, MaxR * 2);
+                    MyPic.FillEllipse(BackBrush, PX + x - CentroX - 1, PY, MaxR * 2, MaxR * 2);
                 }
                 MyPic.DrawArc(new System.Drawing.Pen(FColor), PX, PY, MaxR * 2, MaxR * 2, 0, 360);
             }
             else
             {
                 MyPic.FillEllipse(MyBrush, PX, PY, MaxR * 2, MaxR * 2);
-                MyPic.FillEllipse(BackBrush, PX + x - y0 - 1, PY, MaxR * 2, MaxR * 2);
+                MyPic.FillEllipse(BackBrush, PX + x - CentroX - 1, PY, MaxR * 2, MaxR * 2);
                 if (Stelle) DisegnaStelle(MyPic);
             }
             return myImage;
@@ -126,8 +123,8 @@ namespace VallaRix.FU.MetarReader
             int i;
             for (i = 1; i <= (MyPic.DpiX) / 2; i++)
             {
-                PX = (long)Math.Floor((double)myrnd.Next(1, (int)(MyPic.VisibleClipBounds.Width)));
-                PY = (long)Math.Floor((double)myrnd.Next(1, (int)(MyPic.VisibleClipBounds.Height)));
+                PX = myrnd.Next(1, (int)MyPic.VisibleClipBounds.Width);
+                PY = myrnd.Next(1, (int)MyPic.VisibleClipBounds.Height);
                 MyPic.FillRectangle(ForeBrush, PX, PY, 1, 1);
             }
         }
