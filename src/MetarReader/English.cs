@@ -2178,14 +2178,14 @@ namespace VallaRix.FU.MetarReader
         {
             get
             {
-                return "Long (più di 200 m) and moderated";
+                return "Long (more than 200 m) and moderated";
             }
         }// string
         public string RMKQUL6
         {
             get
             {
-                return "Short and high (più di 4 m)";
+                return "Short and high (more than 4 m)";
             }
         }// string
         public string RMKQUL7

@@ -23,6 +23,10 @@ namespace MetarReader.Tests
                     Assert.IsType<string>(text.GetValue(language.Value));
                 }
             }
+            foreach (PropertyInfo text in typeof(ILanguage).GetProperties())
+            {
+                Assert.DoesNotContain("più", (string)text.GetValue(languages["en-US"])); // no Italian left in English
+            }
             Assert.DoesNotContain(languages["it-IT"].CB, languages["it-IT"].TCU); // towering cumulus is no cumulonimbus
         }
     }
