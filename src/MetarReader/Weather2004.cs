@@ -72,14 +72,7 @@ namespace VallaRix.FU.MetarReader
             {
                 dFraction = (dFraction / 4294967296);// divide by 2^32
             }
-            if (dIntFraction > 0)
-            {
-                dInt = dIntFraction + dFraction;
-            }
-            else
-            {
-                dInt = dIntFraction - dFraction;
-            }
+            dInt = dIntFraction + dFraction;
             dLatitude = dInt;
 
             // Reassemble 64-bit float when they are written in two 32-bit elements.
@@ -92,14 +85,7 @@ namespace VallaRix.FU.MetarReader
             {
                 dFraction2 = (dFraction2 / 4294967296);// divide by 2^32
             }
-            if (dIntFraction2 > 0)
-            {
-                dInt2 = dIntFraction2 + dFraction2;
-            }
-            else
-            {
-                dInt2 = dIntFraction2 - dFraction2;
-            }
+            dInt2 = dIntFraction2 + dFraction2;
             dLongitude = dInt2;
             nElevation = CreateInt(FSUIPCWeather[32], FSUIPCWeather[33], FSUIPCWeather[34], FSUIPCWeather[35]);
             ulTimeStamp = CreateUint(FSUIPCWeather[36], FSUIPCWeather[37], FSUIPCWeather[38], FSUIPCWeather[39]);
@@ -198,22 +184,15 @@ namespace VallaRix.FU.MetarReader
             double dFraction = 0;
             if (dLatitude != 0)
             {
-                if (dLatitude > 0)
-                {
-                    dInt = System.Math.Floor(dLatitude);
-                }
-                else
-                {
-                    dInt = System.Math.Ceiling(dLatitude);
-                }
-                dFraction = dLatitude % 1;
+                dInt = System.Math.Floor(dLatitude);
+                dFraction = dLatitude - dInt;
                 if (dFraction != 0)
                 {
                     dFraction = System.Math.Abs(dFraction * 4294967296);
                 }
             }
-            // dLatitude is stored in two 32-bit values: the integer part
-            // and the absolute fraction, computed as:
+            // dLatitude is stored in two 32-bit values: the integer part,
+            // rounded down, and the fraction above it, computed as:
             // a = dLatitude - INT(dLatitude)
             // b = a / (1 / 2^32)    // (1 / 2^32) = 1/(number of possible fractions)
             //	   = a * 2^32
@@ -224,15 +203,8 @@ namespace VallaRix.FU.MetarReader
             double dFraction2 = 0;
             if (dLongitude != 0)
             {
-                if (dLongitude > 0)
-                {
-                    dInt2 = System.Math.Floor(dLongitude);
-                }
-                else
-                {
-                    dInt2 = System.Math.Ceiling(dLongitude);
-                }
-                dFraction2 = dLongitude % 1;
+                dInt2 = System.Math.Floor(dLongitude);
+                dFraction2 = dLongitude - dInt2;
                 if (dFraction2 != 0)
                 {
                     dFraction2 = System.Math.Abs(dFraction2 * 4294967296);

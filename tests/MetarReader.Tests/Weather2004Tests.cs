@@ -46,6 +46,20 @@ namespace MetarReader.Tests
         }
 
         [Fact]
+        public void PositionsWithinADegreeOfZeroKeepTheirSign()
+        {
+            Weather2004 written = Station();
+            written.dLatitude = 0.5;
+            written.dLongitude = 0.25;
+            Assert.Equal(0, written.WriteStructure(false));
+
+            Weather2004 read = new Weather2004();
+            read.ReadStructure(0xC800, "");
+            Assert.Equal(0.5, read.dLatitude);
+            Assert.Equal(0.25, read.dLongitude);
+        }
+
+        [Fact]
         public void ReadStructureWithAnIcaoComesBackWithThatStation()
         {
             Assert.Equal(0, Station().WriteStructure(false));
