@@ -469,26 +469,26 @@ namespace VallaRix.FU.MetarReader
                 RandomAndICAO[6] = (byte)temp[2];
                 RandomAndICAO[7] = (byte)temp[3];
                 ok = myFSUIPC.FSUIPC_Write(dwOffset + 4, 8, ref RandomAndICAO, ref dwToken, ref dwResult);
-                if (!ok) { return dwResult; }
+                if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
                 for (int k = 0; k <= 7; k++)
                 {
                     FSUIPCWeather[k + 4] = RandomAndICAO[k];
                 }
                 ok = myFSUIPC.FSUIPC_Process(ref dwResult);
-                if (!ok) { return dwResult; }
+                if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
 
                 System.Threading.Thread.Sleep(500);
 
             }
 
             ok = myFSUIPC.FSUIPC_Read(dwOffset, dwSize, ref dwToken, ref dwResult);
-            if (!ok) { return dwResult; }
+            if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
-            if (!ok) { return dwResult; }
+            if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Get(ref dwToken, dwSize, ref FSUIPCWeather);
-            if (!ok) { return dwResult; }
+            if (!ok) { myFSUIPC.FSUIPC_Close(); return 13; } // FSUIPC_ERR_DATA: no data came back for the read
             Array2Struct(FSUIPCWeather);
 
             myFSUIPC.FSUIPC_Close();
@@ -522,10 +522,10 @@ namespace VallaRix.FU.MetarReader
             }
             FSUIPCWeather = Struct2Array();
             ok = myFSUIPC.FSUIPC_Write(dwWeather, dwSize, ref FSUIPCWeather, ref dwToken, ref dwResult);
-            if (!ok) { return dwResult; }
+            if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
-            if (!ok) { return dwResult; }
+            if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
 
             myFSUIPC.FSUIPC_Close();
 
@@ -552,10 +552,10 @@ namespace VallaRix.FU.MetarReader
             oWeather2004.uCommand = 256;
             FSUIPCWeather = oWeather2004.Struct2Array();
             ok = myFSUIPC.FSUIPC_Write(dwWeather, dwSize, ref FSUIPCWeather, ref dwToken, ref dwResult);
-            if (!ok) { return dwResult; }
+            if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
 
             ok = myFSUIPC.FSUIPC_Process(ref dwResult);
-            if (!ok) { return dwResult; }
+            if (!ok) { myFSUIPC.FSUIPC_Close(); return dwResult; }
 
             myFSUIPC.FSUIPC_Close();
 
