@@ -61,6 +61,9 @@ namespace VallaRix.FU.MetarReader
             DayNightMask = new DayNightFilter(w, h, 0, date);
             Bitmap source = new Bitmap(imgWorld, imgWorld.Size);
             Bitmap result = transformImage(source, DayNightMask);
+            source.Dispose();
+            imgWorld.Dispose();
+            stream.Dispose();
             return result;
         }
     }
