@@ -59,7 +59,7 @@ namespace VallaRix.FU.MetarReader
 
             double PeriodoLunare = 708.734111111111; // ore
 
-            if (Anno < 1583) return myImage;
+            if (Anno < 1583) { MyPic.Dispose(); MyBrush.Dispose(); BackBrush.Dispose(); return myImage; }
 
             for (int MeseCorrente = 1; MeseCorrente <= Mese - 1; MeseCorrente++)
             {
@@ -102,7 +102,7 @@ namespace VallaRix.FU.MetarReader
                     DisegnaStelle(MyPic);
                     MyPic.FillEllipse(BackBrush, PX + x - CentroX - 1, PY, MaxR * 2, MaxR * 2);
                 }
-                MyPic.DrawArc(new System.Drawing.Pen(FColor), PX, PY, MaxR * 2, MaxR * 2, 0, 360);
+                using (System.Drawing.Pen FPen = new System.Drawing.Pen(FColor)) MyPic.DrawArc(FPen, PX, PY, MaxR * 2, MaxR * 2, 0, 360);
             }
             else
             {
@@ -110,6 +110,9 @@ namespace VallaRix.FU.MetarReader
                 MyPic.FillEllipse(BackBrush, PX + x - CentroX - 1, PY, MaxR * 2, MaxR * 2);
                 if (Stelle) DisegnaStelle(MyPic);
             }
+            MyPic.Dispose();
+            MyBrush.Dispose();
+            BackBrush.Dispose();
             return myImage;
         }
 
@@ -127,6 +130,7 @@ namespace VallaRix.FU.MetarReader
                 PY = myrnd.Next(1, (int)MyPic.VisibleClipBounds.Height);
                 MyPic.FillRectangle(ForeBrush, PX, PY, 1, 1);
             }
+            ForeBrush.Dispose();
         }
     }
 }
