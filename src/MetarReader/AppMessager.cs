@@ -47,7 +47,7 @@ namespace VallaRix.FU.MetarReader
 
 				for (int i = 1; i < lcmdline.Length; i ++) 
 				{
-					slcmdline += lcmdline[i] + " ";
+					slcmdline += (lcmdline[i].IndexOf(' ') >= 0 ? "\"" + lcmdline[i] + "\"" : lcmdline[i]) + " ";
 				}
 				slcmdline = slcmdline.TrimEnd(' ');
 
