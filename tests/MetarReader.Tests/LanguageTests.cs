@@ -21,11 +21,8 @@ namespace MetarReader.Tests
                 foreach (PropertyInfo text in typeof(ILanguage).GetProperties())
                 {
                     Assert.IsType<string>(text.GetValue(language.Value));
+                    if (language.Key == "en-US") Assert.DoesNotContain("più", (string)text.GetValue(language.Value)); // no Italian left in English
                 }
-            }
-            foreach (PropertyInfo text in typeof(ILanguage).GetProperties())
-            {
-                Assert.DoesNotContain("più", (string)text.GetValue(languages["en-US"])); // no Italian left in English
             }
             Assert.DoesNotContain(languages["it-IT"].CB, languages["it-IT"].TCU); // towering cumulus is no cumulonimbus
         }
